@@ -1,4 +1,4 @@
-// Plays the Unity host's part: builds the content view, then starts and clicks a list item per URL and title.
+// Plays the Unity host's part: starts and clicks a list item per URL and title.
 using System;
 using UnityEngine;
 
@@ -9,7 +9,7 @@ public static class Program
 		var Obj_Content = new GameObject();
 		Obj_Content.SetActive(false);
 		var Content = Obj_Content.AddComponent<ShowTuPianContent>();
-		var UI_ContentPic = Content.UI_BigPic = new GameObject().AddComponent<UITexture>();
+		Content.UI_BigPic = new GameObject().AddComponent<UITexture>();
 		Content.UI_BigPicTitle = Obj_Content.AddComponent<UILabel>();
 		Content.Obj_Loading = new GameObject();
 		for(int i = 0; i + 1 < args.Length; i += 2)
@@ -24,7 +24,7 @@ public static class Program
 			Item.Start();
 			Click.OnClick();
 			Console.WriteLine(Content.UI_BigPicTitle.text + ": list " + (Item.UI_BigPic.mainTexture?.Length.ToString() ?? "none")
-				+ " bytes, content " + (UI_ContentPic.gameObject.activeSelf ? UI_ContentPic.mainTexture.Length + "" : "hidden") + " bytes");
+				+ " bytes, content " + (Content.UI_BigPic.gameObject.activeSelf ? Content.UI_BigPic.mainTexture.Length + "" : "hidden") + " bytes");
 			Obj_Content.SetActive(false);
 		}
 	}

@@ -22,10 +22,14 @@ public class TuPianlist_BigpicSetValue : MonoBehaviour
 	{
 	}
 
+	public virtual void OnDestroy()
+	{
+		Destroy(UI_BigPic.mainTexture);
+	}
 
 	public virtual IEnumerator Call_DownloadPic()
 	{
-		var WWW_DownloadURL = new WWW(Str_BigPicURL);
+		using var WWW_DownloadURL = new WWW(Str_BigPicURL);
 		yield return (WWW_DownloadURL);
 		// On a failed download the texture keeps its previous value.
 		if(((WWW_DownloadURL.isDone) && string.IsNullOrEmpty(WWW_DownloadURL.error)))

@@ -20,7 +20,7 @@ namespace UnityEngine
 			return Component;
 		}
 
-		// As in Unity, activating an object calls OnEnable on its components.
+		// Activating calls OnEnable, as in Unity.
 		public void SetActive(bool value)
 		{
 			var Enabling = value && !activeSelf;
@@ -41,10 +41,11 @@ namespace UnityEngine
 			while(routine.MoveNext()) { }
 		}
 
+		public static void Destroy(object obj) { }
 		public T GetComponent<T>() where T : MonoBehaviour => (T)gameObject.Components.Find(Component => Component is T);
 	}
 
-	public class WWW
+	public class WWW : IDisposable
 	{
 		public bool isDone = true;
 		public string error;
@@ -55,6 +56,7 @@ namespace UnityEngine
 			try { texture = new WebClient().DownloadData(url); }
 			catch(Exception e) { error = e.Message; }
 		}
+		public void Dispose() { }
 	}
 }
 
