@@ -37,8 +37,8 @@ public class ShowTuPianContent : MonoBehaviour
 		// The enlarged image is fetched by swapping every "_sl" in the stored URL for "_show"; a
 		// URL without "_sl" downloads unchanged.
 		using var WWW_DownloadPic = new WWW(Str_BigImgURL.Replace("_sl", "_show"));
-		yield return (WWW_DownloadPic);
-		if(((WWW_DownloadPic.isDone) && String.IsNullOrEmpty(WWW_DownloadPic.error)))
+		yield return WWW_DownloadPic;
+		if(WWW_DownloadPic.isDone && String.IsNullOrEmpty(WWW_DownloadPic.error))
 		{
 			Destroy(UI_BigPic.mainTexture);
 			UI_BigPic.mainTexture = WWW_DownloadPic.texture;

@@ -30,9 +30,9 @@ public class TuPianlist_BigpicSetValue : MonoBehaviour
 	public virtual IEnumerator Call_DownloadPic()
 	{
 		using var WWW_DownloadURL = new WWW(Str_BigPicURL);
-		yield return (WWW_DownloadURL);
+		yield return WWW_DownloadURL;
 		// On a failed download the texture keeps its previous value.
-		if(((WWW_DownloadURL.isDone) && string.IsNullOrEmpty(WWW_DownloadURL.error)))
+		if(WWW_DownloadURL.isDone && string.IsNullOrEmpty(WWW_DownloadURL.error))
 			UI_BigPic.mainTexture = WWW_DownloadURL.texture;
 	}
 }
